@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace Norsaza.StyledGUI
+{
+	public partial class StyledIndent : PropertyAttribute
+	{
+		/// <summary>
+		/// Marks a field to be drawn indented by the given amount in the inspector.
+		/// </summary>
+		public StyledIndent (int indent)
+		{
+			this.indent = indent;
+		}
+	}
+}

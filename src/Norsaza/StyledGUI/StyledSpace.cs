@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace Norsaza.StyledGUI
+{
+	public partial class StyledSpace : PropertyAttribute
+	{
+		/// <summary>
+		/// Marks a field to have the given amount of space added in the inspector.
+		/// </summary>
+		public StyledSpace(int space)
+		{
+			this.space = space;
+		}
+	}
+}

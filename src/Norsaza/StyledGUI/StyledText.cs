@@ -1,0 +1,38 @@
+using UnityEngine;
+
+namespace Norsaza.StyledGUI
+{
+	public partial class StyledText : PropertyAttribute
+	{
+        public StyledText()
+		{
+			this.text = "";
+			this.alignment = TextAnchor.MiddleCenter;
+		}
+
+		/// <summary>
+		/// Centre alignment is set first, then replaced by the given alignment, so the argument
+		/// always wins.
+		/// </summary>
+		public StyledText(TextAnchor alignment, bool disabled)
+		{
+			this.text = "";
+			this.alignment = TextAnchor.MiddleCenter;
+			this.alignment = alignment;
+			this.disabled = disabled;
+		}
+
+        /// <summary>
+        /// Same as the two-argument form, plus top and down spacing values.
+        /// </summary>
+        public StyledText(TextAnchor alignment, bool disabled, float top, float down)
+        {
+			this.text = "";
+			this.alignment = TextAnchor.MiddleCenter;
+			this.alignment = alignment;
+			this.disabled = disabled;
+			this.top = top;
+			this.down = down;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace Norsaza.Utils
+{
+    public partial class SettingsData : ScriptableObject
+    {
+        /// <summary>
+        /// Starts the stored text as empty rather than null for new assets.
+        /// </summary>
+        public SettingsData()
+        {
+            data = "";
+        }
+    }
+}
