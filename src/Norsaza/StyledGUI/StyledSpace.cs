@@ -4,6 +4,8 @@ namespace Norsaza.StyledGUI
 {
 	public partial class StyledSpace : PropertyAttribute
 	{
+		public int space;
+
 		/// <summary>
 		/// Marks a field to have the given amount of space added in the inspector.
 		/// </summary>

@@ -4,6 +4,12 @@ namespace Norsaza.StyledGUI
 {
 	public partial class StyledText : PropertyAttribute
 	{
+		public string text;
+		public TextAnchor alignment;
+		public bool disabled;
+		public float top;
+		public float down;
+
         public StyledText()
 		{
 			this.text = "";
