@@ -17,13 +17,11 @@ namespace Norsaza.StyledGUI
 		}
 
 		/// <summary>
-		/// Centre alignment is set first, then replaced by the given alignment, so the argument
-		/// always wins.
+		/// Takes the given alignment in place of the centred default.
 		/// </summary>
 		public StyledText(TextAnchor alignment, bool disabled)
 		{
 			this.text = "";
-			this.alignment = TextAnchor.MiddleCenter;
 			this.alignment = alignment;
 			this.disabled = disabled;
 		}
@@ -34,7 +32,6 @@ namespace Norsaza.StyledGUI
         public StyledText(TextAnchor alignment, bool disabled, float top, float down)
         {
 			this.text = "";
-			this.alignment = TextAnchor.MiddleCenter;
 			this.alignment = alignment;
 			this.disabled = disabled;
 			this.top = top;
